@@ -7,10 +7,8 @@ using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 
 namespace HeavyForm
 {

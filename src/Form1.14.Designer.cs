@@ -1,10 +1,8 @@
-using DevExpress.XtraBars.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
-using HeavyForm.Properties;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -5,14 +5,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.LookAndFeel;
 namespace HeavyForm
 {
     public partial class Form1 : XtraForm

@@ -81,7 +81,7 @@ namespace HeavyForm
             this.txtNotes.Properties.BeginInit();
             this.txtItemName.Properties.BeginInit();
             this.grdExternalIdentity.BeginInit();
-            this.itemExternalIdentityCollectionBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.itemExternalIdentityCollectionBindingSource)).BeginInit();
             this.gridViewExternalIdentity.BeginInit();
             this.repositoryAccountType.BeginInit();
             this.repositoryAccountLookUp.BeginInit();

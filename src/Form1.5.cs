@@ -3,17 +3,7 @@ using System.Drawing.Drawing2D;
 using System.Resources;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Data.ExpressionEditor;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.Utils;
-using DevExpress.Utils.About;
-using DevExpress.Utils.Base;
-using DevExpress.Utils.Controls;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.ToolTip;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -22,9 +12,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization.Controls;
 using System.Drawing.Imaging;
 
 namespace HeavyForm

@@ -7,7 +7,6 @@ namespace HeavyForm
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
-    using DevExpress.XtraGrid.Views.Layout;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

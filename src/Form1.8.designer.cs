@@ -10,17 +10,11 @@ namespace HeavyForm {
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
-    using DevExpress.XtraGrid.Localization;
     using DevExpress.XtraGrid.Views.Base;
-    using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraPrinting;
     using System.Drawing.Printing;
-    using DevExpress.XtraPrinting.Drawing;
     using System.Collections.Generic;
-    using Purchase.ClsBll.SharedClass.LabForm;
-    using DevExpress.XtraEditors.Popup;
 
     public partial class Form1 : DevExpress.XtraEditors.XtraForm {
         private void InitializeComponentPart17() {

@@ -6,13 +6,11 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Drawing.Imaging;
 using DevExpress.Data;
-using Rpt = HeavyForm.RPT;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
 
