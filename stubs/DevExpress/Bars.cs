@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress WinForms suite, written from HeavyForm's calls: bar manager and popup menus.
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
@@ -50,5 +51,23 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public void BeginInit() { }
         public void EndInit() { }
+
+        readonly ContextMenuStrip menu = new ContextMenuStrip();
+
+        /// <summary>Opens below the control, listing the Caption of each linked item.</summary>
+        internal void ShowBelow(Control control)
+        {
+            menu.Items.Clear();
+            foreach (var link in LinksPersistInfo)
+                menu.Items.Add(link.Item.Caption);
+            menu.Show(control, new Point(0, control.Height));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                menu.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
