@@ -1,7 +1,11 @@
 // Stand-in for the DevExpress WinForms suite, written from HeavyForm's calls: the grid.
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -16,9 +20,42 @@ namespace DevExpress.XtraGrid
 {
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
+    /// <summary>
+    /// Shows its DataSource through MainView in a DataGridView: the view's visible columns in VisibleIndex order,
+    /// the rows in SortInfo order, and under them a footer with the columns' summaries.
+    /// </summary>
     public class GridControl : Control, ISupportInitialize
     {
-        public object DataSource { get; set; }
+        readonly DataGridView table = new DataGridView
+        {
+            Dock = DockStyle.Fill, VirtualMode = true, RowHeadersVisible = false,
+            AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false,
+        };
+        readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 20, BorderStyle = BorderStyle.FixedSingle };
+        object dataSource;
+        List<object> rows = new List<object>();
+        List<GridColumn> shown = new List<GridColumn>();
+        PropertyDescriptor[] fields = new PropertyDescriptor[0];
+
+        public GridControl()
+        {
+            Controls.Add(table);
+            Controls.Add(footer);
+            table.CellValueNeeded += (s, e) => e.Value = Value(rows[e.RowIndex], fields[e.ColumnIndex]);
+            table.CellValuePushed += (s, e) =>
+            {
+                fields[e.ColumnIndex].SetValue(rows[e.RowIndex], e.Value);
+                ShowFooter();
+            };
+            table.Scroll += (s, e) => PlaceFooter();
+        }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Rebuild(); }
+        }
+
         public BaseView MainView { get; set; }
         public BarManager MenuManager { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
@@ -28,6 +65,82 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public void BeginInit() { }
         public void EndInit() { }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Rebuild();
+        }
+
+        static object Value(object row, PropertyDescriptor field)
+        {
+            var value = field?.GetValue(row);
+            return value == DBNull.Value ? null : value;
+        }
+
+        void Rebuild()
+        {
+            var view = MainView as GridView;
+            if (view == null)
+                return;
+            var props = dataSource == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(dataSource);
+            var list = dataSource == null ? new object[0] : (IEnumerable)ListBindingHelper.GetList(dataSource);
+            IEnumerable<object> sorted = list.Cast<object>().ToList();
+            foreach (var sort in view.SortInfo.AsEnumerable().Reverse())
+            {
+                var field = props.Find(sort.Column.FieldName, true);
+                sorted = sort.SortOrder == ColumnSortOrder.Descending
+                    ? sorted.OrderByDescending(r => Value(r, field), Comparer<object>.Default)
+                    : sorted.OrderBy(r => Value(r, field), Comparer<object>.Default);
+            }
+            rows = sorted.ToList();
+            shown = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            fields = shown.Select(c => props.Find(c.FieldName, true)).ToArray();
+            var readOnly = !view.OptionsBehavior.Editable || view.OptionsBehavior.ReadOnly;
+            table.Columns.Clear();
+            table.Columns.AddRange(shown.Select((c, i) => new DataGridViewTextBoxColumn
+            {
+                HeaderText = c.Caption, Width = c.Width, SortMode = DataGridViewColumnSortMode.NotSortable,
+                ReadOnly = readOnly || c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowEdit || fields[i] == null,
+            }).ToArray());
+            table.RowCount = shown.Count == 0 ? 0 : rows.Count;
+            footer.Visible = view.OptionsView.ShowFooter;
+            footer.Controls.Clear();
+            // A footer cell is named after its column.
+            footer.Controls.AddRange(shown.Where(c => c.Summary.Count > 0).Select(c => new Label { Name = c.Name, Tag = c, AutoSize = false }).ToArray());
+            ShowFooter();
+            PlaceFooter();
+        }
+
+        void ShowFooter()
+        {
+            foreach (Label cell in footer.Controls)
+            {
+                var i = shown.IndexOf((GridColumn)cell.Tag);
+                cell.Text = string.Join(" ", shown[i].Summary.Select(item => Summary(item, fields[i])));
+            }
+        }
+
+        /// <summary>Sum totals the values that convert to a number; Custom stays empty, as no handler fills it.</summary>
+        string Summary(GridSummaryItem item, PropertyDescriptor field)
+        {
+            if (item.SummaryType != SummaryItemType.Sum)
+                return "";
+            decimal total = 0;
+            foreach (var row in rows)
+                if (decimal.TryParse(Convert.ToString(Value(row, field)), NumberStyles.Number, CultureInfo.CurrentCulture, out var number))
+                    total += number;
+            return total.ToString(CultureInfo.CurrentCulture);
+        }
+
+        void PlaceFooter()
+        {
+            foreach (Label cell in footer.Controls)
+            {
+                var i = shown.IndexOf((GridColumn)cell.Tag);
+                cell.SetBounds(shown.Take(i).Sum(c => c.Width) - table.HorizontalScrollingOffset, 0, shown[i].Width, footer.ClientSize.Height);
+            }
+        }
     }
 
     public class ViewRepositoryCollection : List<BaseView> { }

@@ -1,6 +1,10 @@
 // Stand-in for the DevExpress WinForms suite, written from HeavyForm's calls: the editors' settings.
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -74,6 +78,20 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseDropDownRowsAsMaxCount { get; set; }
         public ResizeMode PopupResizeMode { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
+
+        internal IList Rows => DataSource == null ? new object[0] : ListBindingHelper.GetList(DataSource) as IList;
+
+        /// <summary>The rows' field of that name, found without regard to case as data binding finds it.</summary>
+        internal PropertyDescriptor Field(string name) =>
+            DataSource == null || name == null ? null : ListBindingHelper.GetListItemProperties(DataSource).Find(name, true);
+
+        internal object RowOf(object value)
+        {
+            var key = Field(ValueMember);
+            return key == null || value == null ? null : Rows.Cast<object>().FirstOrDefault(r => Equals(key.GetValue(r), value));
+        }
+
+        internal string Show(object row, string field) => Convert.ToString(Field(field)?.GetValue(row));
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
