@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress WinForms suite, written from HeavyForm's calls: the editors.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -36,7 +37,7 @@ namespace DevExpress.XtraEditors
         internal virtual void CheckValue(object value) { }
 
         /// <summary>Puts EditValue, as the settings say, into the child control that shows it.</summary>
-        internal abstract void ShowValue();
+        internal virtual void ShowValue() { }
 
         protected override void OnCreateControl()
         {
@@ -100,7 +101,6 @@ namespace DevExpress.XtraEditors
         public MemoEdit()
         {
             box.Multiline = true;
-            box.ScrollBars = ScrollBars.Vertical;
         }
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
@@ -171,25 +171,35 @@ namespace DevExpress.XtraEditors
             return row != null || text == "";
         }
 
+        ToolStripDropDown popup;
+        ListBox list;
+        List<object> rows;
+
+        /// <summary>Lists the rows, DropDownRows at a time; a click on one makes its ValueMember EditValue.</summary>
         void DropDown()
         {
             var p = Properties;
             if (p.ReadOnly)
                 return;
-            var rows = p.Rows.Cast<object>().ToList();
-            var fields = p.Columns.Where(c => c.Visible && p.Field(c.FieldName) != null).Select(c => c.FieldName).DefaultIfEmpty(p.DisplayMember).ToList();
-            var list = new ListBox { IntegralHeight = false, Width = Math.Max(Width, 120) };
-            list.Items.AddRange(rows.Select(r => string.Join("\t", fields.Select(f => p.Show(r, f)))).ToArray());
-            list.Height = Math.Max(1, Math.Min(p.DropDownRows, rows.Count)) * list.ItemHeight + 4;
-            var popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Items.Add(new ToolStripControlHost(list) { Padding = Padding.Empty, AutoSize = false, Size = list.Size });
-            list.Click += (s, e) =>
+            if (popup == null)
             {
-                if (list.SelectedIndex >= 0)
-                    EditValue = p.Field(p.ValueMember)?.GetValue(rows[list.SelectedIndex]);
-                popup.Close();
-            };
-            popup.Closed += (s, e) => popup.Dispose();
+                list = new ListBox { IntegralHeight = false };
+                popup = new ToolStripDropDown { Padding = Padding.Empty };
+                popup.Items.Add(new ToolStripControlHost(list) { Padding = Padding.Empty, AutoSize = false });
+                list.Click += (s, e) =>
+                {
+                    if (list.SelectedIndex >= 0)
+                        EditValue = p.Field(p.ValueMember)?.GetValue(rows[list.SelectedIndex]);
+                    popup.Close();
+                };
+            }
+            rows = p.Rows.Cast<object>().ToList();
+            var fields = p.Columns.Where(c => c.Visible && p.Field(c.FieldName) != null).Select(c => c.FieldName).DefaultIfEmpty(p.DisplayMember).ToList();
+            list.Font = Font;
+            list.Items.Clear();
+            list.Items.AddRange(rows.Select(r => string.Join("\t", fields.Select(f => p.Show(r, f)))).ToArray());
+            list.Size = new Size(Math.Max(Width, 120), Math.Max(1, Math.Min(p.DropDownRows, rows.Count)) * list.ItemHeight + 4);
+            popup.Items[0].Size = list.Size;
             popup.Show(this, new Point(0, Height));
         }
     }
@@ -233,8 +243,6 @@ namespace DevExpress.XtraEditors
             get { return image; }
             set { image = value; Invalidate(); }
         }
-
-        internal override void ShowValue() { }
 
         protected override void OnPaint(PaintEventArgs e)
         {
