@@ -292,22 +292,13 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+        public EditorButton() { }
 
-        public EditorButton(ButtonPredefines kind) { Kind = kind; Visible = true; Enabled = true; }
+        public EditorButton(ButtonPredefines kind) { }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance,
-            string toolTip, object tag, object superTip, bool enableImageTransparency)
-        {
-            Kind = kind; Caption = caption; Enabled = enabled; Visible = visible; Shortcut = shortcut;
-        }
-
-        public ButtonPredefines Kind { get; }
-        public string Caption { get; }
-        public bool Enabled { get; }
-        public bool Visible { get; }
-        public KeyShortcut Shortcut { get; }
+            string toolTip, object tag, object superTip, bool enableImageTransparency) { }
     }
 
     public class EditorButtonCollection : System.Collections.Generic.List<EditorButton> { }
@@ -318,13 +309,11 @@ namespace DevExpress.XtraEditors.Controls
 
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
         {
-            FieldName = fieldName; Caption = caption; Width = width; Visible = visible;
+            FieldName = fieldName; Visible = visible;
         }
 
-        public string FieldName { get; }
-        public string Caption { get; }
-        public int Width { get; }
-        public bool Visible { get; }
+        internal string FieldName { get; }
+        internal bool Visible { get; }
     }
 
     public class LookUpColumnInfoCollection : System.Collections.Generic.List<LookUpColumnInfo> { }

@@ -258,11 +258,7 @@ namespace DevExpress.XtraLayout.Utils
 {
     public class Padding
     {
-        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left { get; }
-        public int Right { get; }
-        public int Top { get; }
-        public int Bottom { get; }
+        public Padding(int left, int right, int top, int bottom) { }
     }
 
     public class BaseItemCollection : List<BaseLayoutItem> { }
