@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.Layout;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
 
@@ -172,6 +173,10 @@ namespace DevExpress.XtraLayout
         public OptionsView OptionsView { get; } = new OptionsView();
         public void BeginInit() { }
         public void EndInit() => Arrange();
+
+        /// <summary>The layout keeps its controls where it placed them: WinForms' anchoring doesn't move them as the control grows.</summary>
+        public override LayoutEngine LayoutEngine { get; } = new FixedLayout();
+        class FixedLayout : LayoutEngine { public override bool Layout(object container, LayoutEventArgs e) => false; }
 
         /// <summary>Layout and painting wait until the last EndUpdate, which redoes them once.</summary>
         public void BeginUpdate() { updates++; SuspendLayout(); }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -47,6 +48,19 @@ namespace HeavyForm.Tests
                 var team = (LookUpEdit)Field<LayoutControlItem>(form, "lcTeamID").Control;
                 Assert.False(team.Visible);
                 Assert.NotNull(team.EditValue);
+            }
+        }
+
+        [Fact]
+        public void GrowingTheFormLeavesTheLayoutsControlsWhereTheyWere()
+        {
+            using (var form = ShowForm())
+            {
+                var buttons = new[] { "btnCopyItem", "btnCopyBomOnly", "btnSaveAndNew" }.Select(name => form.Controls.Find(name, true).Single()).ToList();
+                var before = buttons.Select(b => b.Location).ToList();
+                form.Size += new Size(300, 300);
+                Application.DoEvents();
+                Assert.Equal(before, buttons.Select(b => b.Location));
             }
         }
 
